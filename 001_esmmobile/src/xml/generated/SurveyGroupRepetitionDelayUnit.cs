@@ -1,0 +1,17 @@
+namespace esmmobile.xml.generated {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum SurveyGroupRepetitionDelayUnit {
+        
+        /// <remarks/>
+        MINUTES,
+        
+        /// <remarks/>
+        SECONDS,
+    }
+}

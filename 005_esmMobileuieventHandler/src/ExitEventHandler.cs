@@ -1,0 +1,18 @@
+using System;
+using Microsoft.WindowsCE.Forms;
+using OpenNETCF.Windows.Forms;
+
+namespace esmMobile.ui.eventHandler
+{
+    public class ExitEventHandler
+    {
+
+        /// <summary>
+        /// Returns without doing anything, so the exit event raises no error.
+        /// </summary>
+        public void handleExit(object sender, EventArgs e)
+        {
+       
+        }
+    }
+}
