@@ -160,7 +160,7 @@ namespace esmmobile
          */ 
         private int storeSurveyInDb(esmmobile.xml.generated.Survey survey)
         {
-            esmmobile.xml.generated.Info info = survey.Info;
+            esmmobile.xml.generated.SurveyInfo info = survey.Info;
             SurveyTableAdapter surveyTableAdpater = new SurveyTableAdapter();
             // The next id is read before the insert and taken from the last column of the first
             // row; the insert must follow at once for the id to match the new row.

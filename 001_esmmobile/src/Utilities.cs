@@ -3,6 +3,7 @@ namespace esmmobile
     using System;
     using esmmobile.xml.generated;
     using esmmobile.enumerate;
+    using SignalType = esmmobile.xml.generated.SignalType;
     
     /// <summary>
     /// Utilities class. Class contains methods that convert strings to 

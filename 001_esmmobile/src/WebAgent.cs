@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Practices.Mobile.Configuration;
-using EE.Project.DisconnectedAgent;
+using Microsoft.Practices.Mobile.DisconnectedAgent;
 using Microsoft.Practices.Mobile.EndpointCatalog;
 using Microsoft.Practices.Mobile.DataAccess;
 using esmmobile.DisconnectedAgents.WS;

@@ -1,6 +1,4 @@
 using System;
-using Microsoft.WindowsCE.Forms;
-using OpenNETCF.Windows.Forms;
 
 namespace esmMobile.ui.eventHandler
 {

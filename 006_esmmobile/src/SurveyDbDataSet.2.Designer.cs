@@ -37,41 +37,41 @@ namespace esmmobile {
             public event SurveyRowChangeEventHandler SurveyRowChanging {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.a += value;
+                    this.surveyRowChangingHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.a -= value;
+                    this.surveyRowChangingHandler -= value;
                 }
             }
             public event SurveyRowChangeEventHandler SurveyRowChanged {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.b += value;
+                    this.surveyRowChangedHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.b -= value;
+                    this.surveyRowChangedHandler -= value;
                 }
             }
             public event SurveyRowChangeEventHandler SurveyRowDeleting {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.c += value;
+                    this.surveyRowDeletingHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.c -= value;
+                    this.surveyRowDeletingHandler -= value;
                 }
             }
             public event SurveyRowChangeEventHandler SurveyRowDeleted {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.d += value;
+                    this.surveyRowDeletedHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.d -= value;
+                    this.surveyRowDeletedHandler -= value;
                 }
             }
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -177,29 +177,29 @@ namespace esmmobile {
             [System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.b != null)) {
-                    this.b(this, new SurveyRowChangeEvent(((SurveyRow)(e.Row)), e.Action));
+                if ((this.surveyRowChangedHandler != null)) {
+                    this.surveyRowChangedHandler(this, new SurveyRowChangeEvent(((SurveyRow)(e.Row)), e.Action));
                 }
             }
             [System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.a != null)) {
-                    this.a(this, new SurveyRowChangeEvent(((SurveyRow)(e.Row)), e.Action));
+                if ((this.surveyRowChangingHandler != null)) {
+                    this.surveyRowChangingHandler(this, new SurveyRowChangeEvent(((SurveyRow)(e.Row)), e.Action));
                 }
             }
             [System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.d != null)) {
-                    this.d(this, new SurveyRowChangeEvent(((SurveyRow)(e.Row)), e.Action));
+                if ((this.surveyRowDeletedHandler != null)) {
+                    this.surveyRowDeletedHandler(this, new SurveyRowChangeEvent(((SurveyRow)(e.Row)), e.Action));
                 }
             }
             [System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.c != null)) {
-                    this.c(this, new SurveyRowChangeEvent(((SurveyRow)(e.Row)), e.Action));
+                if ((this.surveyRowDeletingHandler != null)) {
+                    this.surveyRowDeletingHandler(this, new SurveyRowChangeEvent(((SurveyRow)(e.Row)), e.Action));
                 }
             }
             [System.Diagnostics.DebuggerNonUserCode()]

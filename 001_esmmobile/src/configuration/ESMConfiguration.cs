@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.Practices.Mobile.Configuration;
+using System.Configuration;
 
 namespace esmmobile.configuration
 {

@@ -2,6 +2,7 @@ namespace esmmobile.configuration
 {
     using System;
     using Microsoft.Practices.Mobile.Configuration;
+    using System.Configuration;
 
     /// <summary>
     /// Configuration element holding a single esmMobile setting

@@ -1,6 +1,7 @@
 namespace esmmobile.configuration
 {
     using Microsoft.Practices.Mobile.Configuration;
+    using System.Configuration;
 
     /// <summary>
     /// Collection of esmMobile setting elements, keyed by their Name.

@@ -17,6 +17,7 @@ using esmmobile.ui;
 using esmmobile.survey;
 using System.Windows.Forms;
 using System.Threading;
+using SignalType = esmmobile.xml.generated.SignalType;
 
 
 namespace esmmobile.survey

@@ -11,6 +11,7 @@ using Microsoft.Practices.Mobile.DisconnectedAgent;
 using esmmobile.sms;
 using esmmobile.DisconnectedAgents.WS;
 using esmmobile.enumerate;
+using esmMobile.ui.eventHandler;
 
 namespace esmmobile.ui.eventHandler {
     /// <summary>
@@ -206,6 +207,25 @@ namespace esmmobile.ui.eventHandler {
         /// <param name="e">event arguments concerning the dispatching</param>
         internal void handleRequestEnqueuedDLQ(object sender, EventArgs e) {
             logger.log(Level.INFO, "Request not dispatched, put on the deadletterqueue");
+        }
+
+        /// <summary>
+        /// The menu screen's four buttons hand on to the handlers of the ui event handler library.
+        /// </summary>
+        internal void handleViewSurvey(object sender, EventArgs e) {
+            EventHandlerContainer.Instance.ViewSurveyHandler.handleViewSurvey(sender, e);
+        }
+
+        internal void handleCancelParticipation(object sender, EventArgs e) {
+            EventHandlerContainer.Instance.CancelParticipationHandler.handleCancelParticipation(sender, e);
+        }
+
+        internal void handleRequestParticipation(object sender, EventArgs e) {
+            EventHandlerContainer.Instance.RequestParticipationHandler.handleRequestParticipation(sender, e);
+        }
+
+        internal void handleSendMSG(object sender, EventArgs e) {
+            EventHandlerContainer.Instance.SendSMSHandler.handleSendSMS(sender, e);
         }    
     }
 }
