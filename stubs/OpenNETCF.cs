@@ -32,9 +32,16 @@ namespace OpenNETCF.Media
             this.sound = sound;
         }
 
-        /// <summary>Plays the framework's sound; where the machine cannot sound, nothing happens.</summary>
+        /// <summary>
+        /// Plays the framework's sound; where the machine cannot sound, nothing happens. Under Mono on Linux a machine
+        /// with no sound card (no /dev/snd) is passed by, since Mono's player would spin there without end.
+        /// </summary>
         public void Play()
         {
+            if (Environment.OSVersion.Platform == PlatformID.Unix && !System.IO.Directory.Exists("/dev/snd"))
+            {
+                return;
+            }
             try
             {
                 sound.Play();

@@ -32,10 +32,11 @@ namespace esmmobile.Tests
             Driver.Start();
         }
 
-        /// <summary>A phone never used: no database and an empty inbox.</summary>
+        /// <summary>A phone never used: no database, no log and an empty inbox.</summary>
         public static void Clear()
         {
             File.Delete(Path.Combine(Folder, "SurveyDb.db"));
+            File.Delete(Path.Combine(Folder, "esmmobile.log"));
             Directory.CreateDirectory(Path.Combine(Folder, "sms"));
             foreach (string file in Directory.GetFiles(Path.Combine(Folder, "sms")))
             {
@@ -105,6 +106,11 @@ namespace esmmobile.Tests
         public string Screen
         {
             get { return Ui(() => form.Controls.Count == 0 ? "" : form.Controls[0].GetType().Name); }
+        }
+
+        public bool Multiline
+        {
+            get { return Ui(() => all(form).OfType<TextBox>().First().Multiline); }
         }
 
         public string[] Menu
