@@ -136,6 +136,21 @@ namespace esmmobile.Tests
         }
 
         [Fact]
+        public void SmsInboxTakesOnlyTaggedMessagesAndIgnoresOtherSurveyTypes()
+        {
+            register("");
+            serve();
+            phone = new Phone(port);
+            string untagged = Phone.Sms("<?xml version=\"1.0\"?><survey type=\"new\" id=\"9\" ip=\"localhost\"/>");
+            string other = Phone.Sms("<?xml version=\"1.0\"?><survey type=\"cancel\" id=\"9\" ip=\"localhost\"/>" + Tag);
+            Wait.Until(() => !File.Exists(other));
+            Phone.Sms("<?xml version=\"1.0\"?><survey type=\"pid\" id=\"42\" ip=\"localhost\"/>" + Tag);
+            Assert.Equal("42\tAnn\tLee\tF\t31" + Environment.NewLine, recorded("participants.txt"));
+            Assert.True(File.Exists(untagged));
+            Assert.Single(File.ReadAllLines(Path.Combine(Phone.Folder, "esmmobile.log")), line => line.Contains("Request: enqueued."));
+        }
+
+        [Fact]
         public void J5_NewSurveySmsFetchesStoresAndIntroducesTheSurvey()
         {
             register("42");

@@ -26,7 +26,7 @@ namespace esmmobile.Tests
         public Phone(int port)
         {
             string settings = Path.Combine(Folder, "esmmobile-test.config");
-            File.WriteAllText(settings, File.ReadAllText(Path.Combine(Folder, "esmmobile.exe.config")).Replace(":8080/", ":" + port + "/"));
+            File.WriteAllText(settings, File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Replace(":8080/", ":" + port + "/"));
             domain = AppDomain.CreateDomain("phone", null, new AppDomainSetup { ApplicationBase = Folder, ConfigurationFile = settings });
             Driver = (Driver)domain.CreateInstanceAndUnwrap(typeof(Driver).Assembly.FullName, typeof(Driver).FullName);
             Driver.Start();
