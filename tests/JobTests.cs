@@ -69,6 +69,14 @@ namespace esmmobile.Tests
             phone.Driver.ClickMenu("OK");
         }
 
+        /// <summary>Two questions: A? answered by Yes, then B? answered by No.</summary>
+        private static string twoQuestions(bool immediateAnswers = false, int timeout = 60)
+        {
+            return Survey(7, immediateAnswers, Group("Day", DateTime.Now.AddSeconds(-5), 1, 0, 0,
+                Question(1, "A?", "MULTIPLE_CHOICE", false, new[] { "Yes" }, timeout),
+                Question(2, "B?", "MULTIPLE_CHOICE", false, new[] { "No" }, timeout)));
+        }
+
         private void waitFor(string question)
         {
             Wait.Until(() => phone.Driver.Texts.Contains(question));
@@ -221,28 +229,25 @@ namespace esmmobile.Tests
         [Fact]
         public void J10_IgnoredQuestionIsStoredAndTheNextFollows()
         {
-            run(Survey(7, false, Group("Day", DateTime.Now.AddSeconds(-5), 1, 0, 0,
-                Question(1, "A?", "MULTIPLE_CHOICE", false, new[] { "Yes" }, timeout: 1),
-                Question(2, "B?", "MULTIPLE_CHOICE", false, new[] { "Yes" }))));
+            run(twoQuestions(timeout: 1));
             waitFor("A?");
             phone.Driver.ClickMenu("Ignore");
             waitFor("B?");
+            phone.Driver.Click("No");
+            Wait.Until(() => phone.Driver.Texts.Contains("Thank you"));
             System.Threading.Thread.Sleep(1500);
-            Assert.Contains("B?", phone.Driver.Texts);
-            Assert.Equal(new[] { "A? IGNORED" }, results());
+            Assert.Equal(new[] { "A? IGNORED", "B? ANSWERED No" }, results());
         }
 
         [Fact]
         public void J11_QuestionLeftUntilItsTimeoutIsStoredAsTimedOut()
         {
-            run(Survey(7, false, Group("Day", DateTime.Now.AddSeconds(-5), 1, 0, 0,
-                Question(1, "A?", "MULTIPLE_CHOICE", false, new[] { "Yes" }, timeout: 1),
-                Question(2, "B?", "MULTIPLE_CHOICE", false, new[] { "Yes" }, timeout: 1))));
+            run(twoQuestions(timeout: 1));
             waitFor("B?");
-            phone.Driver.Click("Yes");
+            phone.Driver.Click("No");
             Wait.Until(() => phone.Driver.Texts.Contains("Thank you"));
             System.Threading.Thread.Sleep(1500);
-            Assert.Equal(new[] { "A? TIMEDOUT", "B? ANSWERED Yes" }, results());
+            Assert.Equal(new[] { "A? TIMEDOUT", "B? ANSWERED No" }, results());
         }
 
         /// <summary>Each result XML the server received, in order.</summary>
@@ -261,9 +266,7 @@ namespace esmmobile.Tests
         [Fact]
         public void J12_ImmediateAnswersAreSentOneByOne()
         {
-            run(Survey(7, true, Group("Day", DateTime.Now.AddSeconds(-5), 1, 0, 0,
-                Question(1, "A?", "MULTIPLE_CHOICE", false, new[] { "Yes" }),
-                Question(2, "B?", "MULTIPLE_CHOICE", false, new[] { "No" }))));
+            run(twoQuestions(true));
             waitFor("A?");
             phone.Driver.Click("Yes");
             System.Xml.XmlDocument first = submitted(1)[0];
@@ -283,9 +286,7 @@ namespace esmmobile.Tests
         [Fact]
         public void J13_SurveyEndSendsAllResultsThenTheFinishedNotice()
         {
-            run(Survey(7, false, Group("Day", DateTime.Now.AddSeconds(-5), 1, 0, 0,
-                Question(1, "A?", "MULTIPLE_CHOICE", false, new[] { "Yes" }),
-                Question(2, "B?", "MULTIPLE_CHOICE", false, new[] { "No" }))));
+            run(twoQuestions());
             waitFor("A?");
             phone.Driver.Click("Yes");
             waitFor("B?");
@@ -321,9 +322,7 @@ namespace esmmobile.Tests
         [Fact]
         public void J15_RestartGoesOnWithTheSurveyInProgress()
         {
-            run(Survey(7, false, Group("Day", DateTime.Now.AddSeconds(-5), 1, 0, 0,
-                Question(1, "A?", "MULTIPLE_CHOICE", false, new[] { "Yes" }),
-                Question(2, "B?", "MULTIPLE_CHOICE", false, new[] { "No" }))));
+            run(twoQuestions());
             waitFor("A?");
             phone.Driver.Click("Yes");
             waitFor("B?");

@@ -20,7 +20,7 @@ namespace esmmobile.xml.generated
         
         private SurveyGroupRepetitionDelay RepetitionDelayField;
         
-        private SurveyGroupElementDelay ElementDelayField;
+        private SurveyGroupRepetitionDelay ElementDelayField;
         
         private SurveyGroupElement[] ElementField;
         
@@ -87,7 +87,7 @@ namespace esmmobile.xml.generated
         }
         
         /// <remarks/>
-        public SurveyGroupElementDelay ElementDelay {
+        public SurveyGroupRepetitionDelay ElementDelay {
             get {
                 return this.ElementDelayField;
             }
