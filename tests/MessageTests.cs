@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Xml;
+using System.Threading;
+using esmmobile.survey;
 using esmmobile.xml;
 using esmmobile.xml.generated;
 using Xunit;
@@ -9,6 +11,16 @@ namespace esmmobile.Tests
 {
     public class MessageTests
     {
+        [Fact]
+        public void ClockFiresAtOnceForAGroupStartMonthsPast()
+        {
+            Clock clock = new Clock();
+            ManualResetEvent reached = new ManualResetEvent(false);
+            clock.TimeReached += delegate { reached.Set(); };
+            clock.setDateTime(DateTime.Now.AddDays(-346));
+            Assert.True(reached.WaitOne(2000));
+        }
+
         [Fact]
         public void ResultIsSerializedAsTheServerReadsIt()
         {

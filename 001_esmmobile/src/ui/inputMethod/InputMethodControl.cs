@@ -125,9 +125,9 @@ namespace esmmobile.ui.inputMethod
 
             esmMobileLabel = new Label();
             esmMobileLabel.Font = new Font("Tahoma", 20F, FontStyle.Bold);
-            esmMobileLabel.Location = new Point(40, 10);
+            esmMobileLabel.Location = new Point(20, 10);
             esmMobileLabel.Name = "esmMobileLabel";
-            esmMobileLabel.Size = new System.Drawing.Size(160, 36);
+            esmMobileLabel.Size = new System.Drawing.Size(200, 36);
             esmMobileLabel.Text = "esmMobile";
             esmMobileLabel.TextAlign = ContentAlignment.TopCenter;
 
