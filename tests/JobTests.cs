@@ -333,6 +333,7 @@ namespace esmmobile.Tests
             phone.Driver.Click("No");
             Wait.Until(() => phone.Driver.Texts.Contains("Thank you"));
             Assert.Equal(new[] { "A? ANSWERED Yes", "B? ANSWERED No" }, results());
+            Assert.Equal("42\t7" + Environment.NewLine, recorded("finished.txt"));
         }
 
         [Fact]
