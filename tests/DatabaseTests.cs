@@ -21,7 +21,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void NextIdIsTheIdThatInsertGivesOnAnEmptyTableAndAfterADelete()
+        public void NextIdIsTheIdThatInsertGivesAndNeverADeletedOne()
         {
             TimeoutTableAdapter timeouts = new TimeoutTableAdapter();
             Assert.Equal(1, nextId(timeouts.GetNextId()));
@@ -29,9 +29,10 @@ namespace esmmobile.Tests
             timeouts.Insert(6, "SECONDS");
             Assert.Equal(3, nextId(timeouts.GetNextId()));
             timeouts.DeleteTimeout(2);
-            Assert.Equal(2, nextId(timeouts.GetNextId()));
+            Assert.Equal(3, nextId(timeouts.GetNextId()));
             timeouts.Insert(7, "MINUTES");
-            SurveyDbDataSet.TimeoutRow timeout = (SurveyDbDataSet.TimeoutRow)timeouts.GetTimeout(2).Rows[0];
+            Assert.Empty(timeouts.GetTimeout(2).Rows);
+            SurveyDbDataSet.TimeoutRow timeout = (SurveyDbDataSet.TimeoutRow)timeouts.GetTimeout(3).Rows[0];
             Assert.Equal(new object[] { 7, "MINUTES" }, new object[] { timeout.value, timeout.unit });
         }
 

@@ -69,12 +69,12 @@ namespace esmmobile.Tests
             phone.Driver.ClickMenu("OK");
         }
 
-        /// <summary>Two questions: A? answered by Yes, then B? answered by No.</summary>
-        private static string twoQuestions(bool immediateAnswers = false, int timeout = 60)
+        /// <summary>Two questions: A? answered by Yes, then B? answered by No; only A?'s time-out is short.</summary>
+        private static string twoQuestions(bool immediateAnswers = false, int timeoutA = 60)
         {
             return Survey(7, immediateAnswers, Group("Day", DateTime.Now.AddSeconds(-5), 1, 0, 0,
-                Question(1, "A?", "MULTIPLE_CHOICE", false, new[] { "Yes" }, timeout),
-                Question(2, "B?", "MULTIPLE_CHOICE", false, new[] { "No" }, timeout)));
+                Question(1, "A?", "MULTIPLE_CHOICE", false, new[] { "Yes" }, timeoutA),
+                Question(2, "B?", "MULTIPLE_CHOICE", false, new[] { "No" })));
         }
 
         private void waitFor(string question)
@@ -121,6 +121,7 @@ namespace esmmobile.Tests
 
             phone.Dispose();
             phone = new Phone(port);
+            Assert.False(phone.Driver.Visible);
             Assert.Equal("", phone.Driver.Screen);
         }
 
@@ -229,24 +230,23 @@ namespace esmmobile.Tests
         [Fact]
         public void J10_IgnoredQuestionIsStoredAndTheNextFollows()
         {
-            run(twoQuestions(timeout: 1));
+            run(twoQuestions(timeoutA: 3));
             waitFor("A?");
             phone.Driver.ClickMenu("Ignore");
             waitFor("B?");
             phone.Driver.Click("No");
             Wait.Until(() => phone.Driver.Texts.Contains("Thank you"));
-            System.Threading.Thread.Sleep(1500);
+            System.Threading.Thread.Sleep(3500);
             Assert.Equal(new[] { "A? IGNORED", "B? ANSWERED No" }, results());
         }
 
         [Fact]
         public void J11_QuestionLeftUntilItsTimeoutIsStoredAsTimedOut()
         {
-            run(twoQuestions(timeout: 1));
+            run(twoQuestions(timeoutA: 1));
             waitFor("B?");
             phone.Driver.Click("No");
             Wait.Until(() => phone.Driver.Texts.Contains("Thank you"));
-            System.Threading.Thread.Sleep(1500);
             Assert.Equal(new[] { "A? TIMEDOUT", "B? ANSWERED No" }, results());
         }
 
@@ -284,7 +284,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J13_SurveyEndSendsAllResultsThenTheFinishedNotice()
+        public void J13_SurveyEndSendsAllResultsThenTheFinishedNoticeAndTheNextSurveyShowsOnlyItsOwnChoices()
         {
             run(twoQuestions());
             waitFor("A?");
@@ -297,6 +297,16 @@ namespace esmmobile.Tests
             System.Xml.XmlDocument result = submitted(1)[0];
             Assert.Equal(new[] { "ANSWERED", "IGNORED" }, result.GetElementsByTagName("status").Cast<System.Xml.XmlNode>().Select(n => n.InnerText));
             Assert.Equal("ENDED", survey().status);
+
+            phone.Driver.ClickMenu("OK");
+            announce(8, Survey(8, false, Group("Night", DateTime.Now.AddSeconds(-5), 1, 0, 0,
+                Question(1, "C?", "MULTIPLE_CHOICE", false, new[] { "B1", "B2" }))));
+            waitFor("Welcome to the mood survey");
+            phone.Driver.ClickMenu("OK");
+            waitFor("C?");
+            string[] texts = phone.Driver.Texts;
+            Assert.Contains("B2", texts);
+            Assert.DoesNotContain("Yes", texts);
         }
 
         [Fact]

@@ -76,7 +76,9 @@ namespace esmmobile.Tests
             ui.IsBackground = true;
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            Wait.Until(() => Application.OpenForms.Count > 0 && Application.OpenForms[0].IsHandleCreated);
+            // The form may stay hidden, and Mono lists no hidden form in Application.OpenForms: wait for the singleton.
+            System.Reflection.FieldInfo instance = typeof(MainForm).GetField("instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            Wait.Until(() => instance.GetValue(null) is Form made && made.IsHandleCreated);
             form = MainForm.Instance;
         }
 

@@ -67,6 +67,14 @@ namespace esmmobile.SurveyDbDataSetTableAdapters {
             return table;
         }
         
+        /// <summary>
+        ///The id that the next Insert into the table gives: its keys are AUTOINCREMENT, so SQLite never gives an id twice
+        ///and the next is one past the table's seq in sqlite_sequence (1 while the table has had no row).
+        ///</summary>
+        protected TTable NextId<TTable>(TTable table, string name) where TTable : DataTable {
+            return this.Fill(table, "SELECT IFNULL((SELECT seq FROM sqlite_sequence WHERE name = @p0), 0) + 1 AS nextId", name);
+        }
+        
         protected int Execute(string sql, params object[] values) {
             using (SqliteCommand command = this.CreateCommand(sql, values)) {
                 this.Connection.Open();
@@ -104,7 +112,7 @@ namespace esmmobile.SurveyDbDataSetTableAdapters {
         private const string SelectById = "SELECT * FROM Survey WHERE id = @p0";
         
         public virtual SurveyDbDataSet.SurveyDataTable GetNextId() {
-            return this.Fill(new SurveyDbDataSet.SurveyDataTable(), "SELECT IFNULL(MAX(id), 0) + 1 AS nextId FROM Survey");
+            return this.NextId(new SurveyDbDataSet.SurveyDataTable(), "Survey");
         }
         
         public virtual int Insert(string title, string author, DateTime received, string introMessage, string endMessage, string status, int immediateAnswers, string esmdeskRef, string wsAddr) {
@@ -157,7 +165,7 @@ namespace esmmobile.SurveyDbDataSetTableAdapters {
     public partial class RepetitionDelayTableAdapter : SurveyDbTableAdapter {
         
         public virtual SurveyDbDataSet.RepetitionDelayDataTable GetNextId() {
-            return this.Fill(new SurveyDbDataSet.RepetitionDelayDataTable(), "SELECT IFNULL(MAX(id), 0) + 1 AS nextId FROM RepetitionDelay");
+            return this.NextId(new SurveyDbDataSet.RepetitionDelayDataTable(), "RepetitionDelay");
         }
         
         public virtual int Insert(int value, string unit) {
@@ -176,7 +184,7 @@ namespace esmmobile.SurveyDbDataSetTableAdapters {
     public partial class ElementDelayTableAdapter : SurveyDbTableAdapter {
         
         public virtual SurveyDbDataSet.ElementDelayDataTable GetNextId() {
-            return this.Fill(new SurveyDbDataSet.ElementDelayDataTable(), "SELECT IFNULL(MAX(id), 0) + 1 AS nextId FROM ElementDelay");
+            return this.NextId(new SurveyDbDataSet.ElementDelayDataTable(), "ElementDelay");
         }
         
         public virtual int Insert(int value, string unit) {
@@ -195,7 +203,7 @@ namespace esmmobile.SurveyDbDataSetTableAdapters {
     public partial class TimeoutTableAdapter : SurveyDbTableAdapter {
         
         public virtual SurveyDbDataSet.TimeoutDataTable GetNextId() {
-            return this.Fill(new SurveyDbDataSet.TimeoutDataTable(), "SELECT IFNULL(MAX(id), 0) + 1 AS nextId FROM Timeout");
+            return this.NextId(new SurveyDbDataSet.TimeoutDataTable(), "Timeout");
         }
         
         public virtual int Insert(int value, string unit) {
@@ -217,7 +225,7 @@ namespace esmmobile.SurveyDbDataSetTableAdapters {
     public partial class GroupTableAdapter : SurveyDbTableAdapter {
         
         public virtual SurveyDbDataSet.GroupDataTable GetNextId() {
-            return this.Fill(new SurveyDbDataSet.GroupDataTable(), "SELECT IFNULL(MAX(id), 0) + 1 AS nextId FROM [Group]");
+            return this.NextId(new SurveyDbDataSet.GroupDataTable(), "Group");
         }
         
         public virtual int Insert(int surveyId, string groupName, DateTime startDateTime, int repetitions, int repDelay, int elementDelay, string elementOrder) {
@@ -259,7 +267,7 @@ namespace esmmobile.SurveyDbDataSetTableAdapters {
     public partial class ElementTableAdapter : SurveyDbTableAdapter {
         
         public virtual SurveyDbDataSet.ElementDataTable GetNextId() {
-            return this.Fill(new SurveyDbDataSet.ElementDataTable(), "SELECT IFNULL(MAX(id), 0) + 1 AS nextId FROM Element");
+            return this.NextId(new SurveyDbDataSet.ElementDataTable(), "Element");
         }
         
         public virtual int Insert(int dependencyRef, string elementName, string elementType, int dependants, int inputMethod, int? timeout, string signalType, int groupId, string instruction) {
@@ -290,7 +298,7 @@ namespace esmmobile.SurveyDbDataSetTableAdapters {
     public partial class InputMethodTableAdapter : SurveyDbTableAdapter {
         
         public virtual SurveyDbDataSet.InputMethodDataTable GetNextId() {
-            return this.Fill(new SurveyDbDataSet.InputMethodDataTable(), "SELECT IFNULL(MAX(id), 0) + 1 AS nextId FROM InputMethod");
+            return this.NextId(new SurveyDbDataSet.InputMethodDataTable(), "InputMethod");
         }
         
         public virtual int Insert(string methodType, int option) {
@@ -342,7 +350,7 @@ namespace esmmobile.SurveyDbDataSetTableAdapters {
     public partial class ResultTableAdapter : SurveyDbTableAdapter {
         
         public virtual SurveyDbDataSet.ResultDataTable GetNextId() {
-            return this.Fill(new SurveyDbDataSet.ResultDataTable(), "SELECT IFNULL(MAX(id), 0) + 1 AS nextId FROM Result");
+            return this.NextId(new SurveyDbDataSet.ResultDataTable(), "Result");
         }
         
         public virtual int Insert(string groupName, DateTime startDT, string elementName, int time, string status, int surveyId) {

@@ -64,8 +64,8 @@ namespace esmmobile.survey
 							(minutes * 60 * 1000)	     +
 							(seconds * 1000)			 +
 							mil;
-			 // Counted in 64 bits, so a time more than 24 days away no longer wraps round; any past time fires
-			 // at once, and a wait is at most the longest that Thread.Sleep takes.
+			 // Counted in 64 bits; a past time fires at once, and a wait is at most the longest that
+			 // Thread.Sleep takes.
 			 milliSeconds = (int)Math.Max(-1, Math.Min(int.MaxValue, total));
 
             Thread th = new Thread(sleepAndFireEvent);  
