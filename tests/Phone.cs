@@ -76,9 +76,12 @@ namespace esmmobile.Tests
             ui.IsBackground = true;
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            // The form may stay hidden, and Mono lists no hidden form in Application.OpenForms: wait for the singleton.
+            // A registered phone's form stays hidden, and Mono lists no hidden form in Application.OpenForms: wait for the
+            // singleton's window to be made (until then Mono runs an Invoke on the calling thread), and for a shown form
+            // until it is loaded.
             System.Reflection.FieldInfo instance = typeof(MainForm).GetField("instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-            Wait.Until(() => instance.GetValue(null) is Form made && made.IsHandleCreated);
+            Wait.Until(() => instance.GetValue(null) is Form made && made.IsHandleCreated && made.InvokeRequired
+                && (!made.Visible || Application.OpenForms.Count > 0));
             form = MainForm.Instance;
         }
 
