@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using esmmobile.eventHandler;
+using esmmobile.ui;
 using esmmobile.InputMethod.common;
 using esmmobile.ui.inputMethod;
 using esmmobile.ui.menu;
@@ -22,6 +23,13 @@ namespace esmmobile.Tests
             ((CheckBox)welcome.Controls.Find("femaleCheckBox", true)[0]).Checked = true;
             ((CheckBox)welcome.Controls.Find("maleCheckBox", true)[0]).Checked = true;
             Assert.Equal("M", welcome.Gender);
+        }
+
+        [Fact]
+        public void SurveyViewHidesTheSurveysIdColumn()
+        {
+            DataGrid grid = (DataGrid)new ViewSurveyControl().Controls.Find("surveyGrid", true)[0];
+            Assert.Equal("title", grid.TableStyles[0].GridColumnStyles[0].MappingName);
         }
 
         /// <summary>An input method that only tells which orientation it was given.</summary>
