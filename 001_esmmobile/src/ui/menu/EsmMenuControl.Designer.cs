@@ -53,6 +53,7 @@ namespace esmmobile.ui.menu
             this.sendMSGButton.ForeColor = System.Drawing.SystemColors.ControlText;
             this.sendMSGButton.Name = "sendMSGButton";
             this.sendMSGButton.TabStop = true;
+            this.sendMSGButton.Click += new System.EventHandler(this.sendSMSButton_Click);
             #region Resolution Code - Never modify this
             this.RegisterResolutionAware(typeof(EsmMenuControl), this.sendMSGButton, "sendMSGButton");
             #endregion
@@ -66,6 +67,7 @@ namespace esmmobile.ui.menu
             this.requestParticipationButton.ForeColor = System.Drawing.SystemColors.ControlText;
             this.requestParticipationButton.Name = "requestParticipationButton";
             this.requestParticipationButton.TabStop = true;
+            this.requestParticipationButton.Click += new System.EventHandler(this.requestParticipationButton_Click);
             #region Resolution Code - Never modify this
             this.RegisterResolutionAware(typeof(EsmMenuControl), this.requestParticipationButton, "requestParticipationButton");
             #endregion
@@ -79,6 +81,7 @@ namespace esmmobile.ui.menu
             this.cancelParticipationButton.ForeColor = System.Drawing.SystemColors.ControlText;
             this.cancelParticipationButton.Name = "cancelParticipationButton";
             this.cancelParticipationButton.TabStop = true;
+            this.cancelParticipationButton.Click += new System.EventHandler(this.cancelParticipationButton_Click);
             #region Resolution Code - Never modify this
             this.RegisterResolutionAware(typeof(EsmMenuControl), this.cancelParticipationButton, "cancelParticipationButton");
             #endregion
@@ -112,6 +115,7 @@ namespace esmmobile.ui.menu
             this.viewSurveyButton.ForeColor = System.Drawing.SystemColors.ControlText;
             this.viewSurveyButton.Name = "viewSurveyButton";
             this.viewSurveyButton.TabStop = true;
+            this.viewSurveyButton.Click += new System.EventHandler(this.viewSurveyButton_Click);
             #region Resolution Code - Never modify this
             this.RegisterResolutionAware(typeof(EsmMenuControl), this.viewSurveyButton, "viewSurveyButton");
             #endregion
