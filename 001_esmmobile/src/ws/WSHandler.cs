@@ -103,7 +103,10 @@ namespace esmmobile.ws {
 
             // Add an event handler for whether the request is dispatched
             EsmMobileEventContainer eventContainer = EsmMobileEventContainer.Instance;
-            // The handlers are attached to the shared RequestManager.Instance, not to this object.
+            // The handlers are attached to the shared RequestManager.Instance, not to this object,
+            // so the dispatch handler that an earlier WSHandler attached is taken off first; the
+            // queues are new, with no handlers yet.
+            this.requestManager.RequestDispatched -= new EventHandler<RequestDispatchedEventArgs>(eventContainer.handleRequestDispatched);
             this.requestManager.RequestDispatched += new EventHandler<RequestDispatchedEventArgs>(eventContainer.handleRequestDispatched);
             this.requestManager.RequestQueue.RequestEnqueued += eventContainer.handleRequestEnqueued;
             this.requestManager.DeadLetterQueue.RequestEnqueued += eventContainer.handleRequestEnqueuedDLQ;
