@@ -184,29 +184,54 @@ namespace esmmobile.Tests
         {
             run(Survey(7, false, Group("Day", DateTime.Now.AddSeconds(-5), 1, 0, 0,
                 Question(1, "Why?", "MULTIPLE_CHOICE", false, new[] { "Work", "Home" }, dependency: "Bad@2"),
-                Question(2, "How are you?", "MULTIPLE_CHOICE", false, new[] { "Good", "Bad" }, instruction: "Think of today"))));
+                Question(2, "How are you?", "MULTIPLE_CHOICE", false, new[] { "Good", "Bad" }, instruction: "Think of today"),
+                Question(3, "Pulse", "AUTOMATIC", false, new string[0]).Replace("QUESTION", "MEASUREMENT"))));
             Wait.Until(() => phone.Driver.Texts.Contains("Think of today"));
             Assert.Contains("- Instruction -", phone.Driver.Texts);
             phone.Driver.ClickMenu("OK");
             waitFor("How are you?");
-            Assert.Contains("1/2", phone.Driver.Texts);
+            Assert.Contains("1/3", phone.Driver.Texts);
             Assert.Equal(new[] { "Ignore" }, phone.Driver.Menu);
             phone.Driver.Click("Bad");
             waitFor("Why?");
-            Assert.Contains("2/2", phone.Driver.Texts);
+            Assert.Contains("2/3", phone.Driver.Texts);
             phone.Driver.Click("Home");
             Wait.Until(() => phone.Driver.Texts.Contains("Thank you"));
             Assert.Equal(new[] { "How are you? ANSWERED Bad", "Why? ANSWERED Home" }, results());
         }
 
         [Fact]
+        public void J6_RandomOrderFindsTheOneElementWhoseDependenciesAreMet()
+        {
+            run(Survey(7, false, Group("Day", DateTime.Now.AddSeconds(-5), 4, 0, 0, new[] { "Now?", "P?", "Q?", "R?", "S?", "T?" }
+                .Select((question, n) => Question(n + 1, question, "MULTIPLE_CHOICE", false, new[] { "Yes" }, dependency: n == 0 ? null : "No@1"))
+                .ToArray()).Replace("SEQUENTIAL", "RANDOM")));
+            for (int repetition = 0; repetition < 4; repetition++)
+            {
+                waitFor("Now?");
+                phone.Driver.Click("Yes");
+            }
+            Wait.Until(() => phone.Driver.Texts.Contains("Thank you"));
+            Assert.Equal(Enumerable.Repeat("Now? ANSWERED Yes", 4), results());
+        }
+
+        [Fact]
         public void J7_J8_J9_FreeTextSeveralChoicesAndSliderAnswersAreStored()
         {
-            run(Survey(7, false, Group("Day", DateTime.Now.AddSeconds(-5), 1, 0, 0,
-                Question(1, "Notes?", "FREE_TEXT", true, new string[0]),
-                Question(2, "Done?", "MULTIPLE_CHOICE", true, new[] { "Work", "Sport", "Rest" }),
-                Question(3, "Tired?", "SLIDER", false, new[] { "Low", "High", "7" }),
-                Question(4, "Hungry?", "SLIDER", false, new[] { "Low", "High", "7" }))));
+            string notPlugIn = Path.Combine(Phone.Folder, "InputMethods", "readme.txt");
+            File.WriteAllText(notPlugIn, "not an assembly");
+            try
+            {
+                run(Survey(7, false, Group("Day", DateTime.Now.AddSeconds(-5), 1, 0, 0,
+                    Question(1, "Notes?", "FREE_TEXT", true, new string[0]),
+                    Question(2, "Done?", "MULTIPLE_CHOICE", true, new[] { "Work", "Sport", "Rest" }),
+                    Question(3, "Tired?", "SLIDER", false, new[] { "Low", "High", "7" }),
+                    Question(4, "Hungry?", "SLIDER", false, new[] { "Low", "High", "7" }))));
+            }
+            finally
+            {
+                File.Delete(notPlugIn);
+            }
             waitFor("Notes?");
             Assert.True(phone.Driver.Multiline);
             phone.Driver.Type("Slept well");

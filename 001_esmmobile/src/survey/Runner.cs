@@ -252,10 +252,13 @@ namespace esmmobile.survey
                 //find an element that has no dependencies
                 bool noDependencies = false;
                 int i = 0;
+                // In RANDOM order the attempts start at a random row and go on from there, so each
+                // row is tried once.
+                Random random = new Random(DateTime.Now.Millisecond);
+                int start = random.Next(edt.Rows.Count);
 
-                // Stops after as many attempts as there are rows. In RANDOM order the attempts
-                // pick indexes at random, so an element with no open dependencies can still be
-                // missed, and the method then returns false.
+                // Stops after as many attempts as there are rows, when no element is without open
+                // dependencies, and the method then returns false.
                 while (!noDependencies)
                 {
                     if (i == edt.Rows.Count)
@@ -269,10 +272,7 @@ namespace esmmobile.survey
                             this.currentElement = (SurveyDbDataSet.ElementRow)edt.Rows[i];
                             break;
                         case ElementOrder.RANDOM:
-                            // The seed comes from the current millisecond, so two Randoms created
-                            // within the same millisecond give the same index.
-                            Random random = new Random(DateTime.Now.Millisecond);
-                            int index = random.Next(edt.Rows.Count);
+                            int index = (start + i) % edt.Rows.Count;
                             this.currentElement = (SurveyDbDataSet.ElementRow)edt.Rows[index];
                             break;
                     }
@@ -326,8 +326,8 @@ namespace esmmobile.survey
         }
 
         /// <summary>
-        /// Only QUESTION elements show anything. A MEASUREMENT does nothing here and waits for no
-        /// answer.
+        /// Only QUESTION elements show anything. A MEASUREMENT shows nothing and waits for no
+        /// answer: it is marked run and the next element follows at once.
         /// </summary>
         public void runCurrentElement()
         {
@@ -366,9 +366,13 @@ namespace esmmobile.survey
                             choices[i] = vr.value;
                         }
 
-                        // Choices are set only when value rows exist, so the method keeps whatever
-                        // choices it had before.
                         this.concreteInputMethod.Choices = choices;                        
+                    }
+                    else
+                    {
+                        // Without value rows the method gets no choices, not those of the question
+                        // that used it before.
+                        this.concreteInputMethod.Choices = new String[0];
                     }
 
                     TimeoutTableAdapter tta = new TimeoutTableAdapter();
@@ -397,6 +401,8 @@ namespace esmmobile.survey
                     break;
                 }
                 case ElementType.MEASUREMENT:
+                    new ElementTableAdapter().SetHasRun(1, this.currentElement.id);
+                    this.clock.setMilliseconds(0);
                     break;
                 case ElementType.UNKNOWN:
                 {

@@ -74,7 +74,8 @@ namespace esmmobile.ui.inputMethod {
                                 
                             }
                         };
-                    } catch (FileNotFoundException) {
+                    } catch (Exception e) when (e is IOException || e is BadImageFormatException || e is ReflectionTypeLoadException) {
+                        // A file that cannot be loaded, or whose types cannot, is skipped.
                         logger.log(esmmobile.enumerate.Level.ERROR, "Unable to load: "+dllName);
                     }
                 };
