@@ -53,7 +53,7 @@ namespace esmmobile.inputmethod.slider
         
         private const int LEFT_BUTTON_LOCATION_X = 12;
         private const int LEFT_BUTTON_LOCATION_Y = 66;
-        private const int RIGHT_BUTTON_LOCATÌON_X = 129;
+        private const int RIGHT_BUTTON_LOCATION_X = 129;
         private const int RIGHT_BUTTON_LOCATION_Y = 66;
         private const int BUTTON_WIDTH = 100;
         private const int BUTTON_HEIGHT = 34;
@@ -95,7 +95,7 @@ namespace esmmobile.inputmethod.slider
             // we create the right button and label
 
             Button rightButt = new Button();
-            rightButt.Location = new Point(RIGHT_BUTTON_LOCATÌON_X, RIGHT_BUTTON_LOCATION_Y);
+            rightButt.Location = new Point(RIGHT_BUTTON_LOCATION_X, RIGHT_BUTTON_LOCATION_Y);
             rightButt.Size = new Size(BUTTON_WIDTH, BUTTON_HEIGHT);
             rightButt.Click += new EventHandler(rightButton_Click);
             rightButt.Text = "+";
