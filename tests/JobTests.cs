@@ -97,7 +97,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J1_FirstStartShowsTheWelcomeScreen()
+        public void FirstStartShowsTheWelcomeScreen()
         {
             phone = new Phone(port);
             Assert.Equal("WelcomeControl", phone.Driver.Screen);
@@ -107,7 +107,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J2_RegistrationIsStoredAndTheNextStartSkipsTheWelcomeScreen()
+        public void RegistrationIsStoredAndTheNextStartSkipsTheWelcomeScreen()
         {
             phone = new Phone(port);
             phone.Driver.Type("Ann", "firstNameTextBox");
@@ -126,7 +126,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J3_ExitHidesTheWindow()
+        public void ExitHidesTheWindow()
         {
             phone = new Phone(port);
             phone.Driver.ClickMenu("Exit");
@@ -134,7 +134,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J4_ParticipantIdSmsSetsTheOwnersRefAndReachesTheServer()
+        public void ParticipantIdSmsSetsTheOwnersRefAndReachesTheServer()
         {
             register("");
             serve();
@@ -160,7 +160,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J5_NewSurveySmsFetchesStoresAndIntroducesTheSurvey()
+        public void NewSurveySmsFetchesStoresAndIntroducesTheSurvey()
         {
             register("42");
             serve();
@@ -180,7 +180,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J6_SurveyRunsItsElementsWithInstructionPositionAndDependency()
+        public void SurveyRunsItsElementsWithInstructionPositionAndDependency()
         {
             run(Survey(7, false, Group("Day", DateTime.Now.AddSeconds(-5), 1, 0, 0,
                 Question(1, "Why?", "MULTIPLE_CHOICE", false, new[] { "Work", "Home" }, dependency: "Bad@2"),
@@ -201,7 +201,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J6_RandomOrderFindsTheOneElementWhoseDependenciesAreMet()
+        public void RandomOrderFindsTheOneElementWhoseDependenciesAreMet()
         {
             run(Survey(7, false, Group("Day", DateTime.Now.AddSeconds(-5), 4, 0, 0, new[] { "Now?", "P?", "Q?", "R?", "S?", "T?" }
                 .Select((question, n) => Question(n + 1, question, "MULTIPLE_CHOICE", false, new[] { "Yes" }, dependency: n == 0 ? null : "No@1"))
@@ -216,7 +216,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J7_J8_J9_FreeTextSeveralChoicesAndSliderAnswersAreStored()
+        public void FreeTextSeveralChoicesAndSliderAnswersAreStored()
         {
             string notPlugIn = Path.Combine(Phone.Folder, "InputMethods", "readme.txt");
             File.WriteAllText(notPlugIn, "not an assembly");
@@ -253,7 +253,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J10_IgnoredQuestionIsStoredAndTheNextFollows()
+        public void IgnoredQuestionIsStoredAndTheNextFollows()
         {
             run(twoQuestions(timeoutA: 3));
             waitFor("A?");
@@ -266,7 +266,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J11_QuestionLeftUntilItsTimeoutIsStoredAsTimedOut()
+        public void QuestionLeftUntilItsTimeoutIsStoredAsTimedOut()
         {
             run(twoQuestions(timeoutA: 1));
             waitFor("B?");
@@ -289,7 +289,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J12_ImmediateAnswersAreSentOneByOne()
+        public void ImmediateAnswersAreSentOneByOne()
         {
             run(twoQuestions(true));
             waitFor("A?");
@@ -309,7 +309,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J13_SurveyEndSendsAllResultsThenTheFinishedNoticeAndTheNextSurveyShowsOnlyItsOwnChoices()
+        public void SurveyEndSendsAllResultsThenTheFinishedNoticeAndTheNextSurveyShowsOnlyItsOwnChoices()
         {
             run(twoQuestions());
             waitFor("A?");
@@ -335,7 +335,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J14_GroupRepeatsAfterItsDelayAndElementsWaitTheirDelay()
+        public void GroupRepeatsAfterItsDelayAndElementsWaitTheirDelay()
         {
             DateTime start = DateTime.Now.AddSeconds(-1);
             run(Survey(7, false, Group("Day", start, 2, 5, 1,
@@ -355,7 +355,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J15_RestartGoesOnWithTheSurveyInProgress()
+        public void RestartGoesOnWithTheSurveyInProgress()
         {
             run(twoQuestions());
             waitFor("A?");
@@ -372,7 +372,7 @@ namespace esmmobile.Tests
         }
 
         [Fact]
-        public void J16_CallQueuedWhileTheServerIsDownIsDeliveredOnceItIsUp()
+        public void CallQueuedWhileTheServerIsDownIsDeliveredOnceItIsUp()
         {
             register("");
             phone = new Phone(port);
