@@ -47,9 +47,6 @@ namespace esmmobile
             //Setup input methods
             esmmobile.ui.inputMethod.InputMethodCollection.init();
 
-            //Get configuration instance
-            ESMConfiguration config = ESMConfiguration.Instance;
-            
 
            
         }
@@ -137,17 +134,12 @@ namespace esmmobile
 
         public void gotSurvey(byte[] xml)
         {
-            XMLHandler hand  = XMLHandler.Instance;
-            esmmobile.xml.generated.Survey survey = hand.deserializeSurvey(xml);
+            esmmobile.xml.generated.Survey survey = xmlHandler.deserializeSurvey(xml);
             logger.log(esmmobile.enumerate.Level.INFO, "Survey: " + survey.Info.title + " received.");
             //Store in db
             int dbSurveyId = storeSurveyInDb(survey);
             esmmobile.survey.Runner surveyRunner = new esmmobile.survey.Runner(dbSurveyId,survey.Info.immediateAnswers);
             surveyRunner.SurveyFinished += new esmmobile.survey.Runner.SurveyFinishedEventHandler(eventhandlerContainer.handlerSurveyFinished);
-
-            SurveyTableAdapter surveyTableAdapter = new SurveyTableAdapter();
-            SurveyDbDataSet.SurveyDataTable result = surveyTableAdapter.GetSurvey(dbSurveyId);
-            SurveyDbDataSet.SurveyRow currentSurvey = (SurveyDbDataSet.SurveyRow)result.Rows[0];
             if (survey.Info.immediateAnswers)
             {
                 surveyRunner.QuestionAnswered += new esmmobile.survey.Runner.QuestionAnsweredEventHandler(eventhandlerContainer.handleQuestionAnswered);

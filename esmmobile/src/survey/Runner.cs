@@ -455,8 +455,8 @@ namespace esmmobile.survey
         {
             // Days are dropped from the duration, for example 1 day 0:00:30 is stored as 30
             // seconds.
-            TimeSpan day = stopTime.Subtract(this.startTime);
-            int seconds= (day.Hours*60*60) +(day.Minutes*60)+ day.Seconds;
+            TimeSpan duration = stopTime.Subtract(this.startTime);
+            int seconds= (duration.Hours*60*60) +(duration.Minutes*60)+ duration.Seconds;
 
             ResultTableAdapter rta = new ResultTableAdapter();
             SurveyDbDataSet.ResultDataTable resultDT = rta.GetNextId();

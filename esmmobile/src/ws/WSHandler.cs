@@ -129,13 +129,13 @@ namespace esmmobile.ws {
                 SurveyDbDataSet.OwnerRow ownerRow = (SurveyDbDataSet.OwnerRow)ownerDataTable.Rows[0];
                 string esmDeskId = ownerRow.esmdeskRef;
                 // Int64.Parse throws if esmdeskRef is null or not a number, for example "12a".
-                long tmpId = Int64.Parse(esmDeskId);
+                long participantId = Int64.Parse(esmDeskId);
                 service.updateParticipantInfo(
                     ownerRow.firstName,
                     ownerRow.lastName,
                     ownerRow.gender,
                     ownerRow.age,
-                    tmpId
+                    participantId
                     );
             }
 
@@ -152,8 +152,8 @@ namespace esmmobile.ws {
                 SurveyDbDataSet.OwnerRow ownerRow = (SurveyDbDataSet.OwnerRow)ownerDataTable.Rows[0];
                 
                 string esmDeskId = ownerRow.esmdeskRef;
-                long tmpId = Int64.Parse(esmDeskId);
-                service.submitResults(result,tmpId);
+                long participantId = Int64.Parse(esmDeskId);
+                service.submitResults(result,participantId);
             }
         }
 
@@ -166,16 +166,16 @@ namespace esmmobile.ws {
 
             // Unlike the other calls, this one is still queued without an owner row, with -1 as
             // the participant id.
-            long tmpId = -1;
+            long participantId = -1;
             if (ownerDataTable.Rows.Count > 0)
             {
                 SurveyDbDataSet.OwnerRow ownerRow = (SurveyDbDataSet.OwnerRow)ownerDataTable.Rows[0];
 
                 string esmDeskId = ownerRow.esmdeskRef;
-                tmpId = Int64.Parse(esmDeskId);
+                participantId = Int64.Parse(esmDeskId);
             }
 
-            service.surveyFinished(tmpId, surveyId);
+            service.surveyFinished(participantId, surveyId);
 
         }
     }
